@@ -1,10 +1,9 @@
 // The host's part: starts the scene, takes a user's taps as typed commands, one a line, and prints what the screen shows.
 using System;
 using System.Globalization;
-using UnityEngine;
 
 scene pda = new scene();
-GameObject.frame(1 / 60f);
+UnityEngine.GameObject.frame(1 / 60f);
 Console.WriteLine(pda.screen());
 string line;
 while((line = Console.ReadLine()) != null) {
@@ -28,12 +27,24 @@ while((line = Console.ReadLine()) != null) {
 		case "scroll":
 			pda.scroll(float.Parse(rest, CultureInfo.InvariantCulture));
 			break;
+		case "pick":
+			string[] pick = rest.Split(' ');
+			if(!pda.controls.ContainsKey(pick[0]) || !(pda.controls[pick[0]].ui is UnityEngine.UI.Dropdown)) {
+				Console.WriteLine("no dropdown " + pick[0]);
+				continue;
+			}
+			pda.pick(pick[0], int.Parse(pick[1]));
+			break;
+		case "type":
+			pda.type(rest);
+			break;
 		default:
-			Console.WriteLine("commands: wait SECONDS, tick, untick, tap BUTTON, scroll VALUE");
+			Console.WriteLine("commands: wait SECONDS, tick, untick, tap BUTTON, scroll VALUE, pick LEVEL OPTION, type TEXT");
 			continue;
 	}
+	// the frames that follow a tap
 	if(words[0] != "wait") {
-		GameObject.frame(1 / 60f);
+		pda.wait(0.1f);
 	}
 	Console.WriteLine("> " + line);
 	Console.WriteLine(pda.screen());

@@ -63,6 +63,7 @@ public class scene {
 		menu.pingscanvas = prefab("pings page");
 		menu.photos = prefab("photos page");
 		menu.databank = prefab("databank page");
+		databankpage(menu.databank);
 		add("scrollbar", menu.scrolltop, () => mainhud.enabled, null);
 		add("menu", ui<Button>("menu"), () => mainhud.enabled, () => addpages.enabled = true);
 		// the add-pages menu is a canvas inside the main HUD
@@ -71,6 +72,49 @@ public class scene {
 		add("pings", menu.pings1, inmenu, menu.addpings);
 		add("databank", menu.databank1, inmenu, menu.adddatabank);
 		add("photos", menu.photobutton, inmenu, menu.addphotos);
+	}
+
+	// the page that the add-pages menu's databank button instantiates, with the values that the scene's inspector gives
+	void databankpage(GameObject g) {
+		databank d = g.AddComponent<databank>();
+		d.Databank = g.GetComponent<Canvas>();
+		d.content = ui<Image>("content");
+		d.titletext = ui<Text>("titletext");
+		d.descriptiontext = ui<Text>("descriptiontext");
+		d.level1 = ui<Dropdown>("level1");
+		d.level2 = ui<Dropdown>("level2");
+		d.level3 = ui<Dropdown>("level3");
+		d.level4 = ui<Dropdown>("level4");
+		d.level5 = ui<Dropdown>("level5");
+		d.enterarticletext = ui<InputField>("enterarticletext");
+		d.Savecurrentarticle = ui<Button>("Savecurrentarticle");
+		d.editarticlename = ui<Button>("editarticlename");
+		d.edit = ui<Button>("edit");
+		d.deletepage = ui<Button>("deletepage");
+		d.level1.AddOptions(new List<string> { "Databank", "Personal" });
+		d.level2list = new List<string> { "Data downloads", "Lifeforms", "Alterra tech", "PDA" };
+		d.level3list = new List<string> { "Degasi", "Public documents", "Lifepods", "Aurora codes", "Aurora", "Alien data" };
+		d.level4list = new List<string> { "Degasi logs", "Torgal files" };
+		d.level4list2 = new List<string> { "Alien facilities", "Research data", "Thermal plant", "Emperor project", "Sanctuaries", "Artifacts" };
+		d.level3list2 = new List<string> { "Carnivores", "Herbivores", "Emperors and warpers", "Coral", "Plants", "Fossils" };
+		d.level3list3 = new List<string> { "Equipment", "Habitat", "Power", "Vehicles" };
+		// the copy shares the page's parts: what they call goes to the live page
+		d.level2.onValueChanged += v => page.switchto();
+		Func<bool> onpage = () => page != null && page.Databank.enabled;
+		add("level1", d.level1, onpage, null);
+		add("level2", d.level2, onpage, null);
+		add("level3", d.level3, onpage, null);
+		add("level4", d.level4, onpage, null);
+		add("level5", d.level5, onpage, null);
+		add("input", d.enterarticletext, onpage, null);
+		add("save", d.Savecurrentarticle, onpage, () => page.save());
+		add("title", d.editarticlename, onpage, () => page.unswitch());
+		add("edit", d.edit, onpage, () => page.doswitch());
+	}
+
+	// the live databank page, once one is added
+	public databank page {
+		get { return hud.listofpages.Select(p => p.GetComponent<databank>()).FirstOrDefault(d => d != null); }
 	}
 
 	static T ui<T>(string name) where T : Component, new() {
@@ -118,6 +162,19 @@ public class scene {
 		}
 	}
 
+	public void pick(string level, int option) {
+		if(usable(level)) {
+			((Dropdown)controls[level].ui).value = option;
+		}
+	}
+
+	// the whole text, as a user's typing leaves it
+	public void type(string text) {
+		if(usable("input")) {
+			page.enterarticletext.text = text;
+		}
+	}
+
 	public string screen() {
 		List<string> shown = new List<string>();
 		if(bootup.enabled) {
@@ -129,6 +186,7 @@ public class scene {
 		if(mainhud.enabled && addpages.enabled) {
 			shown.Add("add-pages menu");
 		}
+		shown.AddRange(hud.listofpages.Where(p => p.GetComponent<Canvas>().enabled).Select(p => p.name));
 		List<string> lines = new List<string> { "shown: " + string.Join(", ", shown) };
 		if(bootup.enabled) {
 			Vector3 at = boot.bootbutton.transform.position;
@@ -138,6 +196,15 @@ public class scene {
 		if(mainhud.enabled) {
 			lines.Add("add-pages buttons: " + string.Join(", ", new[] { "inventory", "pings", "databank", "photos" }.Select(n => n + (usable(n) ? " on" : " off"))));
 			lines.Add($"windowsopen {Info.windowsopen}; scrollbar {menu.scrolltop.value:0.00}; pages: " + (hud.listofpages.Count == 0 ? "none" : string.Join(", ", hud.listofpages.Select(p => p.name))));
+		}
+		if(page != null && page.Databank.enabled) {
+			foreach(Dropdown level in new[] { page.level1, page.level2, page.level3, page.level4, page.level5 }) {
+				lines.Add(level.gameObject.name + ": " + string.Join(" | ", level.options.Select((o, i) => i == level.value ? "[" + o + "]" : o)));
+			}
+			lines.Add("title: " + page.titletext.text);
+			lines.Add("description: " + page.descriptiontext.text);
+			lines.Add("input: " + page.enterarticletext.text);
+			lines.Add($"content height {page.content.GetComponent<RectTransform>().sizeDelta.y}; save " + (usable("save") ? "on" : "off") + "; edit " + (usable("edit") ? "on" : "off") + "; input " + (usable("input") ? "on" : "off"));
 		}
 		return string.Join("\n", lines);
 	}
