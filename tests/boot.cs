@@ -7,11 +7,14 @@ using Xunit;
 public class boottests {
 	scene pda = new scene();
 
-	void booted() {
+	// the boot screen through, the main HUD shown
+	public static scene booted() {
+		scene pda = new scene();
 		pda.wait(6.5f);
 		pda.tick(true);
 		pda.tap("start");
-		GameObject.frame(1 / 60f);
+		pda.wait(0.1f);
+		return pda;
 	}
 
 	[Fact]
@@ -53,7 +56,7 @@ public class boottests {
 
 	[Fact]
 	public void a_page_added_goes_on_the_hud_and_the_menu_comes_back_for_the_next() {
-		booted();
+		pda = booted();
 		pda.tap("inventory");
 		GameObject.frame(1 / 60f);
 		Assert.Equal(new[] { "inventory page" }, pda.hud.listofpages.ConvertAll(p => p.name));
@@ -72,7 +75,7 @@ public class boottests {
 
 	[Fact]
 	public void the_menu_turns_off_the_button_of_a_page_that_exists() {
-		booted();
+		pda = booted();
 		Info.hasping = true;
 		Info.hasphoto = true;
 		GameObject.frame(1 / 60f);
