@@ -78,9 +78,14 @@ public class databanktests {
 		pda.wait(0.1f);
 		Assert.Equal("Reapers are big.", page.descriptiontext.text);
 		Assert.Equal("Reaper notes", page.titletext.text);
+		// the input shows what it edits: back to the article, the article stays
+		pda.tap("edit");
+		pda.wait(0.1f);
+		Assert.Equal("Reapers are big.", page.descriptiontext.text);
 		pda.tap("save");
 		pda.wait(0.1f);
 		write("Stalkers like metal.", "Stalker notes");
+		Assert.Equal("Stalker notes", page.titletext.text);
 		Assert.Equal(new[] { "Reaper notes", "Stalker notes" }, page.level2.options);
 		Assert.Equal(new[] { "Reapers are big.", "Stalkers like metal." }, page.personal);
 		Assert.Equal(1, page.level2.value);
@@ -89,6 +94,10 @@ public class databanktests {
 		Assert.Equal("Reapers are big.", page.descriptiontext.text);
 		Assert.Equal("Reaper notes", page.titletext.text);
 		Assert.Equal("Reapers are big.", page.enterarticletext.text);
+		pda.tap("title");
+		pda.wait(0.1f);
+		Assert.Equal("Reaper notes", page.titletext.text);
+		Assert.Equal("Reaper notes", page.enterarticletext.text);
 	}
 
 	[Fact]

@@ -1908,7 +1908,7 @@ public class databank : MonoBehaviour
             descriptiontext.text = String.Empty;
             titletext.text = String.Empty;
           }
-          enterarticletext.text = descriptiontext.text;
+          enterarticletext.text = isdoingarticle ? descriptiontext.text : titletext.text;
           edit.interactable = true;
           hasadded = true;
         }
@@ -1935,10 +1935,12 @@ public class databank : MonoBehaviour
   public void doswitch()
   {
     isdoingarticle = true;
+    enterarticletext.text = descriptiontext.text;
   }
   public void unswitch()
   {
     isdoingarticle = false;
+    enterarticletext.text = titletext.text;
   }
   public void save()
   {
