@@ -36,6 +36,9 @@ public class boottests {
 		Assert.Equal(1, pda.boot.circularbooter.fillAmount);
 		Assert.True(pda.usable("agree"));
 		Assert.False(pda.mainhud.enabled);
+		// the count stops at 100% while the credits show
+		pda.wait(5);
+		Assert.Equal("100%", pda.boot.percentage.text);
 	}
 
 	[Fact]

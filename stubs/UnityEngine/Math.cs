@@ -11,6 +11,9 @@ namespace UnityEngine {
 		public static float Round(float f) {
 			return (float)System.Math.Round(f);
 		}
+		public static float Min(float a, float b) {
+			return System.Math.Min(a, b);
+		}
 	}
 
 	public struct Vector2 {

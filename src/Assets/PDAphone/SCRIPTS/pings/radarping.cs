@@ -30,7 +30,7 @@ public class bootupscript : MonoBehaviour {
 				else if(timeelapsed>1.95){
 					PDAimage.GetComponent<CanvasGroup>().alpha=1;
 					PDAimage.GetComponent<CanvasGroup>().blocksRaycasts=true;
-					percentage.text=Mathf.Round(timeelapsed2*25)+"%";
+					percentage.text=Mathf.Round(Mathf.Min(timeelapsed2*25,100))+"%";
 					timeelapsed2+=Time.deltaTime;
 					circularbooter.fillAmount=timeelapsed2/3.9f;
 					//create a fake loading screen
