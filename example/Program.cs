@@ -11,7 +11,10 @@ while((line = Console.ReadLine()) != null) {
 	string rest = words.Length > 1 ? words[1] : "";
 	switch(words[0]) {
 		case "wait":
-			pda.wait(float.Parse(rest, CultureInfo.InvariantCulture));
+			if(!float.TryParse(rest, CultureInfo.InvariantCulture, out float seconds)) {
+				goto default;
+			}
+			pda.wait(seconds);
 			break;
 		case "tick":
 		case "untick":
@@ -25,7 +28,10 @@ while((line = Console.ReadLine()) != null) {
 			pda.tap(rest);
 			break;
 		case "scroll":
-			pda.scroll(float.Parse(rest, CultureInfo.InvariantCulture));
+			if(!float.TryParse(rest, CultureInfo.InvariantCulture, out float value)) {
+				goto default;
+			}
+			pda.scroll(value);
 			break;
 		case "pick":
 			string[] pick = rest.Split(' ');
@@ -33,7 +39,10 @@ while((line = Console.ReadLine()) != null) {
 				Console.WriteLine("no dropdown " + pick[0]);
 				continue;
 			}
-			pda.pick(pick[0], int.Parse(pick[1]));
+			if(pick.Length < 2 || !int.TryParse(pick[1], out int option)) {
+				goto default;
+			}
+			pda.pick(pick[0], option);
 			break;
 		case "type":
 			pda.type(rest);
