@@ -98,6 +98,12 @@ public class databanktests {
 		pda.wait(0.1f);
 		Assert.Equal("Reaper notes", page.titletext.text);
 		Assert.Equal("Reaper notes", page.enterarticletext.text);
+		// back from the databank, the article can be edited again
+		pda.pick("level1", 0);
+		pda.wait(0.1f);
+		pda.pick("level1", 1);
+		pda.wait(0.1f);
+		Assert.True(pda.usable("edit"));
 	}
 
 	[Fact]

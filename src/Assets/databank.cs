@@ -1920,6 +1920,7 @@ public class databank : MonoBehaviour
         editarticlename.transition = Selectable.Transition.ColorTint;
         Savecurrentarticle.interactable = true;
         enterarticletext.interactable = true;
+        edit.interactable = true;
         if(isdoingarticle)
         {
           descriptiontext.text = enterarticletext.text;
