@@ -98,12 +98,16 @@ public class databanktests {
 		pda.wait(0.1f);
 		Assert.Equal("Reaper notes", page.titletext.text);
 		Assert.Equal("Reaper notes", page.enterarticletext.text);
-		// back from the databank, the article can be edited again
+		// back from the databank, the article picked shows again, whole, and can be edited; save keeps it
 		pda.pick("level1", 0);
 		pda.wait(0.1f);
 		pda.pick("level1", 1);
 		pda.wait(0.1f);
 		Assert.True(pda.usable("edit"));
+		Assert.Equal("Reapers are big.", page.descriptiontext.text);
+		pda.tap("save");
+		pda.wait(0.1f);
+		Assert.Equal(new[] { "Reapers are big.", "Stalkers like metal." }, page.personal);
 	}
 
 	[Fact]

@@ -552,6 +552,7 @@ public class databank : MonoBehaviour
         Savecurrentarticle.interactable = false;
         editarticlename.transition = Selectable.Transition.None;
         edit.interactable = false;
+        hasadded = false;
         level2.options.Clear();
         level2.AddOptions(level2list);
         if(level2.value == 0)
@@ -1903,6 +1904,7 @@ public class databank : MonoBehaviour
       {
         if(hasadded == false)
         {
+          switchto();
           if(personal.Count <= 0)
           {
             descriptiontext.text = String.Empty;
@@ -1920,7 +1922,6 @@ public class databank : MonoBehaviour
         editarticlename.transition = Selectable.Transition.ColorTint;
         Savecurrentarticle.interactable = true;
         enterarticletext.interactable = true;
-        edit.interactable = true;
         if(isdoingarticle)
         {
           descriptiontext.text = enterarticletext.text;
