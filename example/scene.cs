@@ -99,7 +99,7 @@ public class scene {
 		d.level3list2 = new List<string> { "Carnivores", "Herbivores", "Emperors and warpers", "Coral", "Plants", "Fossils" };
 		d.level3list3 = new List<string> { "Equipment", "Habitat", "Power", "Vehicles" };
 		// the copy shares the page's parts: what they call goes to the live page
-		d.level2.onValueChanged += v => page.switchto();
+		d.level2.onValueChanged.AddListener(v => page.switchto());
 		Func<bool> onpage = () => page != null && page.Databank.enabled;
 		add("level1", d.level1, onpage, null);
 		add("level2", d.level2, onpage, null);

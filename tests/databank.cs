@@ -42,6 +42,10 @@ public class databanktests {
 		Assert.False(pda.usable("input"));
 		Assert.False(pda.usable("save"));
 		Assert.False(pda.usable("edit"));
+		// a higher level's change starts the lower ones at their first option
+		browse(0, 2, 10);
+		browse(0, 1);
+		Assert.Equal("Trans-Gov Profile: Mongolian Independent States", page.titletext.text);
 	}
 
 	[Theory]

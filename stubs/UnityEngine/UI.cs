@@ -19,8 +19,17 @@ namespace UnityEngine.UI {
 	public class Dropdown : Selectable {
 		public List<string> options = new List<string>();
 		int current;
-		// raised when value changes, as a scene binds OnValueChanged
-		public event Action<int> onValueChanged;
+		// raised when value changes, to the listeners that a scene binds or a script adds
+		public DropdownEvent onValueChanged = new DropdownEvent();
+		public class DropdownEvent {
+			Action<int> listeners;
+			public void AddListener(Action<int> call) {
+				listeners += call;
+			}
+			public void Invoke(int value) {
+				listeners?.Invoke(value);
+			}
+		}
 		// stays within the options; set while there are none, it does nothing
 		public int value {
 			get { return current; }
@@ -31,7 +40,7 @@ namespace UnityEngine.UI {
 				int picked = Math.Clamp(value, 0, options.Count - 1);
 				if(picked != current) {
 					current = picked;
-					onValueChanged?.Invoke(current);
+					onValueChanged.Invoke(current);
 				}
 			}
 		}
