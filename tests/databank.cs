@@ -112,6 +112,12 @@ public class databanktests {
 		pda.tap("save");
 		pda.wait(0.1f);
 		Assert.Equal(new[] { "Reapers are big.", "Stalkers like metal." }, page.personal);
+		// from a databank category past the articles' count, the first article shows
+		pda.pick("level1", 0);
+		browse(3);
+		pda.pick("level1", 1);
+		pda.wait(0.1f);
+		Assert.Equal("Reapers are big.", page.descriptiontext.text);
 	}
 
 	[Fact]

@@ -518,7 +518,7 @@ public class databank : MonoBehaviour
 
     descriptiontext.text = string.Empty;
     // a higher level's change starts the lower ones at their first option
-    level1.onValueChanged.AddListener(delegate { level3.value = 0; level4.value = 0; level5.value = 0; });
+    level1.onValueChanged.AddListener(delegate { level2.value = 0; level3.value = 0; level4.value = 0; level5.value = 0; });
     level2.onValueChanged.AddListener(delegate { level3.value = 0; level4.value = 0; level5.value = 0; });
     level3.onValueChanged.AddListener(delegate { level4.value = 0; level5.value = 0; });
     level4.onValueChanged.AddListener(delegate { level5.value = 0; });
