@@ -45,11 +45,12 @@ public class databanktests {
 		// a higher level's change starts the lower ones at their first option
 		browse(0, 2, 10);
 		browse(0, 1);
-		Assert.Equal("Trans-Gov Profile: Mongolian Independent States", page.titletext.text);
+		Assert.Equal("Alterra Citizen Testimonials", page.titletext.text);
 	}
 
 	[Theory]
 	[InlineData(new[] { 0, 0, 1, 1 }, "Degasi Crew Manifest: Paul Torgal")]
+	[InlineData(new[] { 0, 1, 0 }, "Alterra Citizen Testimonials")]
 	[InlineData(new[] { 1, 4, 8 }, "Creepvine")]
 	[InlineData(new[] { 2, 3, 4 }, "Cyclops")]
 	public void each_branch_shows_a_title_with_its_own_description(int[] options, string title) {

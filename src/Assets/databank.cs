@@ -527,7 +527,7 @@ public class databank : MonoBehaviour
   {
     Info.hasdata = true;
     List<string> test1 = subnauticatitles.GetRange(0, 4);
-    List<string> test2 = subnauticatitles.GetRange(5, 10);
+    List<string> test2 = subnauticatitles.GetRange(4, 11);
     List<string> test3 = subnauticatitles.GetRange(15, 16);
     List<string> test4 = subnauticatitles.GetRange(31, 12);
     List<string> test5 = subnauticatitles.GetRange(43, 5);
@@ -692,57 +692,57 @@ public class databank : MonoBehaviour
             if(level4.value == 0)
             {
               titletext.text = test2[0];
-              descriptiontext.text = subnauticadictionary[5];
+              descriptiontext.text = subnauticadictionary[4];
             }
             else if(level4.value == 1)
             {
               titletext.text = test2[1];
-              descriptiontext.text = subnauticadictionary[6];
+              descriptiontext.text = subnauticadictionary[5];
             }
             else if(level4.value == 2)
             {
               titletext.text = test2[2];
-              descriptiontext.text = subnauticadictionary[7];
+              descriptiontext.text = subnauticadictionary[6];
             }
             else if(level4.value == 3)
             {
               titletext.text = test2[3];
-              descriptiontext.text = subnauticadictionary[8];
+              descriptiontext.text = subnauticadictionary[7];
             }
             else if(level4.value == 4)
             {
               titletext.text = test2[4];
-              descriptiontext.text = subnauticadictionary[9];
+              descriptiontext.text = subnauticadictionary[8];
             }
             else if(level4.value == 5)
             {
               titletext.text = test2[5];
-              descriptiontext.text = subnauticadictionary[10];
+              descriptiontext.text = subnauticadictionary[9];
             }
             else if(level4.value == 6)
             {
               titletext.text = test2[6];
-              descriptiontext.text = subnauticadictionary[11];
+              descriptiontext.text = subnauticadictionary[10];
             }
             else if(level4.value == 7)
             {
               titletext.text = test2[7];
-              descriptiontext.text = subnauticadictionary[12];
+              descriptiontext.text = subnauticadictionary[11];
             }
             else if(level4.value == 8)
             {
               titletext.text = test2[8];
-              descriptiontext.text = subnauticadictionary[13];
+              descriptiontext.text = subnauticadictionary[12];
             }
             else if(level4.value == 9)
             {
               titletext.text = test2[9];
-              descriptiontext.text = subnauticadictionary[14];
+              descriptiontext.text = subnauticadictionary[13];
             }
             else if(level4.value == 10)
             {
               titletext.text = test2[10];
-              descriptiontext.text = subnauticadictionary[15];
+              descriptiontext.text = subnauticadictionary[14];
             }
           }
           else if(level3.value == 2)
